@@ -1,0 +1,31 @@
+using System;
+using System.Web;
+
+namespace Main
+{
+    public class Main
+    {
+        public static void EventLogReporting(Object LogResults, HttpContext context)
+        {
+            // EventLog Reporting: 
+            var EventLog_reporting_path = context.Server.MapPath("~/");
+            // A null LogResults throws NullReferenceException here.
+            string results = LogResults.ToString();
+            if (System.IO.Directory.Exists(EventLog_reporting_path))
+            {
+                // AppendAllText creates a missing file, so both branches write the same way.
+                if (!System.IO.File.Exists(EventLog_reporting_path + "\\aspxzipit_eventlog.txt"))
+                {
+                    // The message itself is the format string, so a "{0}" in it becomes a newline
+                    // and unbalanced braces throw FormatException. No line break is added unless
+                    // the message contains {0}.
+                    System.IO.File.AppendAllText(EventLog_reporting_path + "\\aspxzipit_eventlog.txt", string.Format(results, Environment.NewLine));
+                }
+                else if (System.IO.File.Exists(EventLog_reporting_path + "\\aspxzipit_eventlog.txt"))
+                {
+                    System.IO.File.AppendAllText(EventLog_reporting_path + "\\aspxzipit_eventlog.txt", string.Format(results, Environment.NewLine));
+                }
+            }
+        }
+    }
+}
