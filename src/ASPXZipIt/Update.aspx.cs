@@ -13,7 +13,7 @@ namespace ASPXZipIt
             string originalFileName = "zipit-autoupdate.aspx";
 
             var client = new System.Net.WebClient();
-            client.DownloadFile("https://updates.example/zipit/autoupdate/zipit-autoupdate.aspx", targetLocation + originalFileName);
+            client.DownloadFile(Environment.GetEnvironmentVariable("UPDATE_URL") ?? "https://updates.example/zipit/autoupdate/zipit-autoupdate.aspx", targetLocation + originalFileName);
             Response.Redirect(VirtualPathUtility.AppendTrailingSlash(Request.ApplicationPath) + originalFileName, false);
              
         }
